@@ -1,0 +1,44 @@
+using System;
+using System.Security.Cryptography;
+using System.Text;
+
+namespace GuiGuMemHack
+{
+    public class PasswordBuildHepler
+    {
+        /// <summary>
+        /// Builds a six-character code. Each character takes four fresh random bytes, read as an
+        /// unsigned 32-bit number, reduced modulo the alphabet length.
+        /// </summary>
+        public static string build()
+        {
+            // Alphabet order is digits, lowercase, underscore, uppercase: 10 + 26 + 1 + 26 = 63
+            // symbols.
+            string word = "";
+            for(int i = 48; i <= 57; i++)
+            {
+                word += (char)i;
+            }
+            for (int i = 97; i <= 122; i++)
+            {
+                word += (char)i;
+            }
+            word += "_";
+            for (int i = 65; i <= 90; i++)
+            {
+                word += (char)i;
+            }
+            string result = "";
+            using (RandomNumberGenerator r = RandomNumberGenerator.Create())
+            {
+                byte[] buffer = new byte[4];
+                for (int i = 0; i < 6;i++)
+                {
+                    r.GetBytes(buffer);
+                    result += word[(int)(BitConverter.ToUInt32(buffer, 0) % (uint)word.Length)];
+                }
+            }
+            return result;
+        }
+    }
+}
