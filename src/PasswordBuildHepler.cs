@@ -15,18 +15,18 @@ namespace GuiGuMemHack
             // Alphabet order is digits, lowercase, underscore, uppercase: 10 + 26 + 1 + 26 = 63
             // symbols.
             string word = "";
-            for(int i = 48; i <= 57; i++)
+            for (char c = '0'; c <= '9'; c++)
             {
-                word += (char)i;
+                word += c;
             }
-            for (int i = 97; i <= 122; i++)
+            for (char c = 'a'; c <= 'z'; c++)
             {
-                word += (char)i;
+                word += c;
             }
             word += "_";
-            for (int i = 65; i <= 90; i++)
+            for (char c = 'A'; c <= 'Z'; c++)
             {
-                word += (char)i;
+                word += c;
             }
             string result = "";
             using (RandomNumberGenerator r = RandomNumberGenerator.Create())
